@@ -1,4 +1,3 @@
-using BraveNor.LIMS.Entities;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -89,7 +88,7 @@ namespace BraveNor.LIMS.ServiceObjects
         public List<HazardObjectSO> HazardObjects { get; set; }
 
         [DataMember()]
-        public List<SuiteInclusionExclusionSO> SuiteInclusionExclusions { get; set; }
+        public List<SuiteInclusionExclusionElementSO> SuiteInclusionExclusions { get; set; }
 
         [DataMember()]
         public List<SampleMMTSO> Samples { get; set; }

@@ -45,7 +45,7 @@ namespace BraveNor.LIMS.ServiceObjects
         [DataMember]
         public List<SampleMMTSO> TrialSamples { get; set; }
         [DataMember]
-        public List<SuiteInclusionExclusionSO> SuiteInclusionExclusions { get; set; }
+        public List<SuiteInclusionExclusionElementSO> SuiteInclusionExclusions { get; set; }
         /// <summary>
         /// Ids are nullable, so the list may hold null entries alongside real ids.
         /// </summary>

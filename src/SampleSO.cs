@@ -270,10 +270,6 @@ namespace BraveNor.LIMS.ServiceObjects
         [DataMember]
         public IEnumerable<ResultSO> SampleTestResults { get; set; }
 
-        /// <summary>
-        /// ResultSpecLimits and ResultAdditionalUnits are not assigned in CopyTo, so the target
-        /// keeps whatever values it already held for these two.
-        /// </summary>
         [DataMember]
         public IEnumerable<ResultSpecLimitSO> ResultSpecLimits { get; set; }
 
@@ -512,6 +508,8 @@ namespace BraveNor.LIMS.ServiceObjects
             toSample.SampleEndTon = SampleEndTon;
             toSample.SampleTests = SampleTests;
             toSample.SampleTestResults = SampleTestResults;
+            toSample.ResultSpecLimits = ResultSpecLimits;
+            toSample.ResultAdditionalUnits = ResultAdditionalUnits;
             toSample.DepartmentID = DepartmentID;
             toSample.SealNumber = SealNumber;
             toSample.RetainedSealNumber = RetainedSealNumber;
@@ -558,6 +556,7 @@ namespace BraveNor.LIMS.ServiceObjects
             toSample.AssignedSpecIDs = this.AssignedSpecIDs?.ToList();
             toSample.DocumentSOs = this.DocumentSOs;
             toSample.ActionRequired = ActionRequired;
+            toSample.BatchName = BatchName;
         }
     }
 }

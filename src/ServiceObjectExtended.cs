@@ -42,9 +42,8 @@ namespace Bravenor.LIMS.ServiceObjects
             PrintingLabel = new List<LabelText>();
             SampleNumber = sticker.SampleNumber;
             sticker.PrintingLabel.ForEach(itm => {
-                // LineAlignment and LinePadding are not copied and come out as zero on the new
-                // sticker. LineText is an object, so only the reference is copied.
-                PrintingLabel.Add(new LabelText() { LineNumber = itm.LineNumber, LineText = itm.LineText, LineTextType = itm.LineTextType, LineWidth = itm.LineWidth, TextHeight = itm.TextHeight });
+                // LineText is an object, so only the reference is copied.
+                PrintingLabel.Add(new LabelText() { LineNumber = itm.LineNumber, LineText = itm.LineText, LineTextType = itm.LineTextType, LineWidth = itm.LineWidth, TextHeight = itm.TextHeight, LineAlignment = itm.LineAlignment, LinePadding = itm.LinePadding });
             });
         }
         public long SampleNumber { get; set; }

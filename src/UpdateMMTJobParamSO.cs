@@ -46,6 +46,6 @@ namespace BraveNor.LIMS.ServiceObjects
         [DataMember()]
         public List<ResultSO> UpdatingResults { get; set; }
         [DataMember()]
-        public List<SuiteInclusionExclusionSO> UpdatingSuiteInclusionExclusions { get; set; }
+        public List<SuiteInclusionExclusionElementSO> UpdatingSuiteInclusionExclusions { get; set; }
     }
 }
