@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Xunit;
 
@@ -99,7 +98,7 @@ namespace BraveNor.LIMS.ServiceObjects.Tests
             var failures = new List<string>();
             foreach (Type type in typeof(JobSO).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && t.IsDefined(typeof(DataContractAttribute), false)))
             {
-                object value = type.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(type) : RuntimeHelpers.GetUninitializedObject(type);
+                object value = Activator.CreateInstance(type);
                 if (value is QuerySO query) query.QueryMethod = QueryMethodEnum.GetJobByID;
                 if (value is QueryParamSO param) param.Name = QueryParamEnum.JobID;
                 try
