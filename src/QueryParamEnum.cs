@@ -130,18 +130,14 @@ namespace BraveNor.LIMS.ServiceObjects
         DateTo = 136,
         [EnumMember]
         StandardIDs = 137,
-        /// <summary>
-        /// SpecIDs and NameValueSetTypeID both equal 138, so the two cannot be told apart by value,
-        /// and converting 138 back to a name yields one of them.
-        /// </summary>
         [EnumMember]
         SpecIDs = 138,
         [EnumMember]
-        NameValueSetTypeID = 138,
+        NameValueSetTypeID = 147,
         #endregion Standard
 
         /// <summary>
-        /// Numbering continues at 139 after the duplicated 138.
+        /// Numbering continues at 139 after SpecIDs; NameValueSetTypeID takes 147, the next free number.
         /// </summary>
         [EnumMember]
         FromQueryResult = 139,
