@@ -76,11 +76,11 @@ namespace Bravenor.LIMS.ServiceObjects
         {
             return GetRegExpression(false, false, false, false, match).Replace(input, ReplaceWith);
         }
-        private static Regex GetRegExpression(bool useRegulatExpression, bool useWildcards, bool matchWholeWord, bool matchCase, String searchText)
+        private static Regex GetRegExpression(bool useRegularExpression, bool useWildcards, bool matchWholeWord, bool matchCase, String searchText)
         {
             Regex searchExpression;
             String sanitizedSearchText = searchText;
-            if (!useRegulatExpression)
+            if (!useRegularExpression)
             {
                 if (useWildcards)
                 {
