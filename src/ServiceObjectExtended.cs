@@ -117,10 +117,9 @@ namespace Bravenor.LIMS.ServiceObjects
         }
         public static bool IsNumericCheck(object Expression)
         {
-            double retNum;
             // NumberStyles.Any with the invariant culture accepts "1,000.5", "$3", "(5)" and
             // "1e3". A null expression becomes an empty string, which returns false.
-            return Double.TryParse(Convert.ToString(Expression), NumberStyles.Any, NumberFormatInfo.InvariantInfo, out retNum);
+            return Double.TryParse(Convert.ToString(Expression), NumberStyles.Any, NumberFormatInfo.InvariantInfo, out _);
         }
     }
 }
